@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using System.ComponentModel;
+using System.Configuration;
 
 using System.Text;
 using System.Net.NetworkInformation;
@@ -22,7 +23,7 @@ namespace Generator_test
         /// to 20003 and also sends, so the query's source port is 20003.
         /// </summary>
         private static int AutoDiscoveryPort = 20002;
-        IPEndPoint EP_send_bc = new IPEndPoint(IPAddress.Parse("255.255.255.255"), AutoDiscoveryPort);
+        IPEndPoint EP_send_bc = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["BroadcastAddress"]), AutoDiscoveryPort);
         IPEndPoint EP_recv_bc = new IPEndPoint(IPAddress.Any, 20003);
         UdpClient udp_broadcast = null;
 
@@ -146,7 +147,7 @@ namespace Generator_test
             IPAddress testIPaddr = IPAddress.Parse("0.0.0.0");
             if (result.Equals(testIPaddr))
             {
-                Devices[dev_id].SetIP("192.168.4.1");
+                Devices[dev_id].SetIP(ConfigurationManager.AppSettings["DirectAddress"]);
             } else
                 Devices[dev_id].SetIP(elements[2]);
 
@@ -210,7 +211,7 @@ namespace Generator_test
 
                 ip4addr = GetIPSelectDev();
                 if (ip4addr == "")
-                    ip4addr = "192.168.4.1";
+                    ip4addr = ConfigurationManager.AppSettings["DirectAddress"];
 
                 TcpClient client = new TcpClient();
                 client.Connect(ip4addr, 20000);
@@ -261,7 +262,7 @@ namespace Generator_test
 
                     ip4addr = GetIPSelectDev();
                     if (ip4addr == "")
-                        ip4addr = "192.168.4.1";
+                        ip4addr = ConfigurationManager.AppSettings["DirectAddress"];
 
                     str += tb_wifi_SSID.Text;
 
@@ -346,7 +347,7 @@ namespace Generator_test
                     Devices.Clear();
                     Devices.Add(null);
 
-                    tcpClient.Connect("192.168.4.1", 20000);
+                    tcpClient.Connect(ConfigurationManager.AppSettings["DirectAddress"], 20000);
                     NetworkStream n = tcpClient.GetStream();
                     n.ReadTimeout = 2000;
                     byte[] send_bytes = System.Text.Encoding.ASCII.GetBytes("I?");
@@ -498,7 +499,7 @@ namespace Generator_test
                 Devices.Clear();
                 Devices.Add(null);
 
-                tcpClient.Connect("192.168.4.1", 20000);
+                tcpClient.Connect(ConfigurationManager.AppSettings["DirectAddress"], 20000);
                 NetworkStream n = tcpClient.GetStream();
                 n.ReadTimeout = 2000;
                 byte[] send_bytes = System.Text.Encoding.ASCII.GetBytes("I?");
