@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -52,28 +53,29 @@ namespace Generator_test.Tests
         });
 
         /// <summary>
-        /// Runs work on the UI thread; the first modal window it opens is handed to seen, then
-        /// closed. Returns that window's title, and for a message box its message after a colon.
+        /// Runs work on the UI thread; each modal window that it opens is handed to seen, then
+        /// closed. Returns those windows' titles, for a message box with its message after a colon.
         /// </summary>
-        public static string Modal(Action work, Action<Form> seen = null) => Run(() =>
+        public static List<string> Modal(Action work, Action<Form> seen = null) => Run(() =>
         {
-            string text = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            var texts = new List<string>();
+            var closed = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && !closed.Contains(x));
                 if (f == null)
                     return;
-                timer.Stop();
+                closed.Add(f);
                 seen?.Invoke(f);
                 FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                text = msg == null ? f.Text : f.Text + ": " + msg.GetValue(f);
+                texts.Add(msg == null ? f.Text : f.Text + ": " + msg.GetValue(f));
                 f.Close();
             };
             timer.Start();
             work();
             timer.Stop();
-            return text;
+            return texts;
         });
 
         /// <summary>Waits, with the UI thread pumping, until done holds there.</summary>
