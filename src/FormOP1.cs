@@ -47,7 +47,7 @@ namespace Generator_test
                 // gives 14.715 m/s².
                 return (((double)val * 3.0 * 9.81) / 2048.0);
             }
-            public void AddVal(UInt16 ay0, UInt16 ax0 ,UInt16 ax, UInt16 ay, UInt16 fb, Boolean nver)
+            public void AddVal(UInt16 ax0, UInt16 ay0, UInt16 ax, UInt16 ay, UInt16 fb, Boolean nver)
             {
                 if (nver)
                 {
@@ -95,14 +95,14 @@ namespace Generator_test
             {
                 if (e.Delta > 0)
                 {
-                    // Wheel forward recentres the X view on the pointer at the current view width;
-                    // wheel back resets both axes. Errors from the chart are ignored.
+                    // Wheel forward zooms the X view in twice around the pointer; wheel back resets
+                    // both axes. Errors from the chart are ignored.
                     double xMin = chart.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
                     double xMax = chart.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
                     double yMin = chart.ChartAreas[0].AxisY.ScaleView.ViewMinimum;
                     double yMax = chart.ChartAreas[0].AxisY.ScaleView.ViewMaximum;
-                    double posXStart = chart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - (xMax - xMin) / 2;
-                    double posXFinish = chart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + (xMax - xMin) / 2;
+                    double posXStart = chart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - (xMax - xMin) / 4;
+                    double posXFinish = chart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + (xMax - xMin) / 4;
                     double posYStart = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) - (yMax - yMin) / 2;
                     double posYFinish = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) + (yMax - yMin) / 2;
                     chart.ChartAreas[0].AxisX.ScaleView.Zoom(posXStart, posXFinish);
