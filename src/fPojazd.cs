@@ -16,7 +16,7 @@ namespace Generator_test
         {
             InitializeComponent();
             pojazd.readfile(path);
-            cbId.SelectedIndex = pojazd.id >= 0 && pojazd.id < cbId.Items.Count ? pojazd.id : -1;
+            cbId.SelectedIndex = pojazd.id;
             tbMarka.Text = pojazd.marka;
             tbModel.Text = pojazd.model;
             tbDatarej.Text = pojazd.datarej;
