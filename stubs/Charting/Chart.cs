@@ -66,14 +66,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(area.AxisY2.Title + "\n" + area.AxisY2.ViewText(), area.AxisY2.TitleFont ?? Font, Brushes.Black,
                     new RectangleF(bounds.Left, plot.Top - 35, bounds.Width - 2, 35), new StringFormat { Alignment = StringAlignment.Far });
 
+            Func<double, float> xPixel = x.ValueToPixel(plot);
             float legendX = plot.Left;
             for (int i = 0; i < Series.Count; i++)
             {
                 Series s = Series[i];
-                Axis y = s.YAxisType == AxisType.Secondary ? area.AxisY2 : area.AxisY;
+                Func<double, float> yPixel = (s.YAxisType == AxisType.Secondary ? area.AxisY2 : area.AxisY).ValueToPixel(plot);
                 using (var pen = new Pen(Palette[i % Palette.Length], 2))
                 {
-                    PointF[] points = s.Points.Select(p => new PointF(x.ValueToPixel(p.X, plot), y.ValueToPixel(p.Y, plot))).ToArray();
+                    PointF[] points = s.Points.Select(p => new PointF(xPixel(p.X), yPixel(p.Y))).ToArray();
                     g.SetClip(plot);
                     if (points.Length > 1)
                         g.DrawLines(pen, points);

@@ -106,12 +106,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 : min + (position - plot.Left) / plot.Width * (max - min);
         }
 
-        internal float ValueToPixel(double v, Rectangle plot)
+        /// <summary>Maps values to pixels in plot, for the scale view as it is now.</summary>
+        internal Func<double, float> ValueToPixel(Rectangle plot)
         {
             double min = ScaleView.ViewMinimum, max = ScaleView.ViewMaximum;
-            return vertical
-                ? (float)(plot.Bottom - (v - min) / (max - min) * plot.Height)
-                : (float)(plot.Left + (v - min) / (max - min) * plot.Width);
+            if (vertical)
+                return v => (float)(plot.Bottom - (v - min) / (max - min) * plot.Height);
+            return v => (float)(plot.Left + (v - min) / (max - min) * plot.Width);
         }
 
         internal string ViewText() => ScaleView.ViewMinimum.ToString("0.##") + " … " + ScaleView.ViewMaximum.ToString("0.##");
