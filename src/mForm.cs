@@ -165,7 +165,8 @@ namespace Generator_test
         }
         /// <summary>
         /// Runs on a pool thread. Invoke moves the list update to the UI thread, and each call
-        /// re-arms BeginReceive so that listening continues.
+        /// re-arms BeginReceive so that listening continues. A socket error or a window without its
+        /// handle loses only that packet; once Dispose has closed the socket, listening ends.
         /// </summary>
         public static void ReceiveCallback(IAsyncResult ar)
         {
@@ -174,20 +175,29 @@ namespace Generator_test
             IPEndPoint e = (IPEndPoint)s.e;
             mForm par = (mForm)s.dstForm;
 
-            Byte[] receiveBytes = u.EndReceive(ar, ref e);
-
-            string receiveString = "";
-            if (receiveBytes.Length >= 2 && receiveBytes[0] == 'I' && receiveBytes[1] == ':')
+            try
             {
-                for (int i = 2; i < receiveBytes.Length; i++)
-                {
-                    receiveString += Convert.ToChar(receiveBytes[i]);
-                }
-            }
+                Byte[] receiveBytes = u.EndReceive(ar, ref e);
 
-            if (IsDeviceAnnouncement(receiveString))
-                par.Invoke(par.myDelegate, new object[] { receiveString });
-            u.BeginReceive(new AsyncCallback(ReceiveCallback), s);
+                string receiveString = "";
+                if (receiveBytes.Length >= 2 && receiveBytes[0] == 'I' && receiveBytes[1] == ':')
+                {
+                    for (int i = 2; i < receiveBytes.Length; i++)
+                    {
+                        receiveString += Convert.ToChar(receiveBytes[i]);
+                    }
+                }
+
+                if (IsDeviceAnnouncement(receiveString))
+                    par.Invoke(par.myDelegate, new object[] { receiveString });
+            }
+            catch (SocketException) { }
+            catch (InvalidOperationException) { }
+            try
+            {
+                u.BeginReceive(new AsyncCallback(ReceiveCallback), s);
+            }
+            catch (ObjectDisposedException) { }
         }
 
         /// <summary>
@@ -541,6 +551,10 @@ namespace Generator_test
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (udp_broadcast != null))
+            {
+                udp_broadcast.Close();
             }
             base.Dispose(disposing);
         }

@@ -144,6 +144,28 @@ namespace Generator_test.Tests
         }
 
         [Fact]
+        public void AClosedMainWindowFreesItsPortAndTheNextListensFromBeforeItsHandleIsMade()
+        {
+            Ui.Run(() => Ui.Main.Close());
+            mForm f = null;
+            Assert.Empty(Ui.Modal(() => f = new mForm()));
+            Assert.False(Ui.Run(() => f.IsHandleCreated));
+            using (var udp = new UdpClient())
+                udp.Send(Encoding.ASCII.GetBytes("I:12,V1.00,127.0.0.4"), 20, new IPEndPoint(IPAddress.Loopback, 20003));
+            Thread.Sleep(200);
+            using (new StandIn(Sample))
+            {
+                Ui.Run(() =>
+                {
+                    f.Show();
+                    Ui.Click(f, "btFindDev_Click");
+                });
+                Ui.WaitFor(() => Ui.Get<ListView>(f, "listViewDev").Items.Count == 5);
+            }
+            Ui.Run(() => f.Close());
+        }
+
+        [Fact]
         public void ADeviceThatDoesNotAnswerOrRefusesAWriteEndsInTheErrorBox()
         {
             mForm f = Find(false, 0);

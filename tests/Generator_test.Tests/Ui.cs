@@ -12,8 +12,8 @@ namespace Generator_test.Tests
 {
     /// <summary>
     /// Runs the tests' window work on one UI thread with a message loop, as the program has one,
-    /// holds the one main window that a process can have (it keeps UDP port 20003), and closes
-    /// the modal windows that the code opens.
+    /// holds the main window (it keeps UDP port 20003 until it is closed, so one at a time), and
+    /// closes the modal windows that the code opens.
     /// </summary>
     static class Ui
     {
@@ -44,7 +44,7 @@ namespace Generator_test.Tests
 
         public static mForm Main => Run(() =>
         {
-            if (main == null)
+            if (main == null || main.IsDisposed)
             {
                 main = new mForm();
                 main.Show();
