@@ -337,11 +337,14 @@ namespace Generator_test
 
         /// <summary>
         /// Adds the raw X and Y accelerations of the last read as two more series on the primary
-        /// axis. It uses the same time base and sample limit as the read.
+        /// axis, in place of those of an earlier click. It uses the same time base and sample limit
+        /// as the read.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
             double tt = -1.5;
+            chart.Series.Remove(chart.Series.FindByName("acc_x"));
+            chart.Series.Remove(chart.Series.FindByName("acc_y"));
             chart.Series.Add("acc_x");
             chart.Series["acc_x"].ChartType = SeriesChartType.Spline;
             chart.Series.Add("acc_y");

@@ -28,8 +28,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public T this[string name] => this.First(e => e.Name == name);
 
+        public T FindByName(string name) => this.FirstOrDefault(e => e.Name == name);
+
         protected override void InsertItem(int index, T item)
         {
+            if (item.Name != null && FindByName(item.Name) != null)
+                throw new ArgumentException("The collection already holds an element named " + item.Name + ".");
             item.Chart = chart;
             base.InsertItem(index, item);
             chart.Invalidate();

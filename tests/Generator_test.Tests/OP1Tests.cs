@@ -118,6 +118,8 @@ namespace Generator_test.Tests
         {
             FormOP1 f = Read(Memory(Header));
             Ui.Run(() => Ui.Click(f, "button1_Click"));
+            Ui.Run(() => Ui.Click(f, "button1_Click"));
+            Assert.Equal(new[] { "Decel", "Force", "acc_x", "acc_y" }, ChartOf(f).Series.Select(s => s.Name));
             Series accX = ChartOf(f).Series["acc_x"], accY = ChartOf(f).Series["acc_y"];
             Assert.Equal(259, accX.Points.Count);
             Assert.Equal(300 * 3.0 * 9.81 / 2048, accX.Points[10].Y, 6);
