@@ -53,10 +53,9 @@ namespace Generator_test
             string[] s;
             string[] it = new string[3];
 
+            TcpClient udpSocket = new TcpClient();
             try
             {
-                TcpClient udpSocket = new TcpClient();
-
                 udpSocket.Connect(dev_ip, 20000);
 
                 NetworkStream tcpSocket = udpSocket.GetStream();
@@ -147,6 +146,10 @@ namespace Generator_test
                 // Connection, timeout and parse failures all end here with the full exception
                 // text.
                 MessageBox.Show(exx.ToString(), "Błąd");
+            }
+            finally
+            {
+                udpSocket.Close();
             }
         }
 

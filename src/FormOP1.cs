@@ -121,12 +121,12 @@ namespace Generator_test
         //-------------------------------------------------------------------
         private void btReadData_Click(object sender, EventArgs e)
         {
+            var tcpie = new TcpClient();
             try
             {
                 // Each stored test takes 13 device blocks: the header at adr and the samples in
                 // adr+1 to adr+12. mem_nb 3 gives adr 26 and sample blocks 27 to 38.
                 int adr = ((int)mem_nb.Value - 1) * 13;
-                var tcpie = new TcpClient();
                 tcpie.Connect(dev_ip, 20000);
                 NetworkStream ns = tcpie.GetStream();
                 // A Read that gets nothing for 2 s throws, which ends the whole read in the catch
@@ -327,6 +327,10 @@ namespace Generator_test
             catch (Exception ee)
             {
                 MessageBox.Show(ee.ToString(), "Błąd");
+            }
+            finally
+            {
+                tcpie.Close();
             }
         }
 

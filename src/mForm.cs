@@ -212,6 +212,7 @@ namespace Generator_test
 
         private void Read_Click(object sender, EventArgs e)
         {
+            TcpClient client = new TcpClient();
             try
             {
                 string ip4addr;
@@ -223,7 +224,6 @@ namespace Generator_test
                 if (ip4addr == "")
                     ip4addr = ConfigurationManager.AppSettings["DirectAddress"];
 
-                TcpClient client = new TcpClient();
                 client.Connect(ip4addr, 20000);
 
                 NetworkStream stream = client.GetStream();
@@ -250,6 +250,10 @@ namespace Generator_test
             {
                 MessageBox.Show(err.ToString(), "Błąd");
             }
+            finally
+            {
+                client.Close();
+            }
         }
 
         /// <summary>
@@ -258,6 +262,7 @@ namespace Generator_test
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
+            TcpClient client = new TcpClient();
             try
             {
                 if (tb_wifi_SSID.TextLength > 0)
@@ -276,7 +281,6 @@ namespace Generator_test
 
                     str += tb_wifi_SSID.Text;
 
-                    TcpClient client = new TcpClient();
                     client.Connect(ip4addr, 20000);
 
                     NetworkStream stream = client.GetStream();
@@ -324,6 +328,10 @@ namespace Generator_test
             {
                 MessageBox.Show(err.ToString(), "Błąd");
             }
+            finally
+            {
+                client.Close();
+            }
         }
 
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -350,9 +358,9 @@ namespace Generator_test
         {
             if (cbDirectConnect.Checked)
             {
+                TcpClient tcpClient = new TcpClient();
                 try
                 {
-                    TcpClient tcpClient = new TcpClient();
                     listViewDev.Items.Clear();
                     Devices.Clear();
                     Devices.Add(null);
@@ -390,6 +398,10 @@ namespace Generator_test
                         MessageBox.Show("Prawdopodobnie komputer nie jest połaczony z siecią WiFi urządzenia EGM-1. \nSprawdź połączenie WiFi komputera.", "Bład komunikacji !");
                     } else
                         MessageBox.Show(err.ToString(), "Błąd");
+                }
+                finally
+                {
+                    tcpClient.Close();
                 }
             }
             else
@@ -502,9 +514,9 @@ namespace Generator_test
         /// </summary>
         private void ConnectDirect_Click(object sender, EventArgs e)
         {
+            TcpClient tcpClient = new TcpClient();
             try
             {
-                TcpClient tcpClient = new TcpClient();
                 listViewDev.Items.Clear();
                 Devices.Clear();
                 Devices.Add(null);
@@ -533,6 +545,10 @@ namespace Generator_test
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString(), "Błąd");
+            }
+            finally
+            {
+                tcpClient.Close();
             }
         }
 
