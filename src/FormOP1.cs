@@ -261,6 +261,7 @@ namespace Generator_test
                 else
                 {
                     MessageBox.Show("Błędna ramka (E) !", "Błąd");
+                    return;
                 }
 
                 // 12 sample blocks of 44 lines give 528 samples of X, Y and force. An empty Pomiar

@@ -91,8 +91,7 @@ namespace Generator_test.Tests
         {
             var boxes = new List<string>();
             Read(Memory(Header), slot: 2, boxes: boxes);
-            Assert.Equal("Błąd: Błędna ramka (E) !", boxes[0]);
-            Assert.Equal(Enumerable.Repeat("Błąd: Odpowiedź E z urządzenia !", 12), boxes.Skip(1));
+            Assert.Equal(new[] { "Błąd: Błędna ramka (E) !" }, boxes);
         }
 
         [Fact]
