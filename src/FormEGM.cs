@@ -189,6 +189,7 @@ namespace Generator_test
 
             Form f = new fPrint(printDoc);
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -220,7 +221,8 @@ namespace Generator_test
                                     Brushes.Black,
                                     new PointF(left, topMargin - 80 + font.GetHeight(graphics)));
 
-            graphics.DrawLine(new Pen(Color.Black, 2f), e.MarginBounds.Left, e.MarginBounds.Top - 5,
+            Pen rulePen = new Pen(Color.Black, 2f);
+            graphics.DrawLine(rulePen, e.MarginBounds.Left, e.MarginBounds.Top - 5,
                                 e.MarginBounds.Right, e.MarginBounds.Top - 5);
 
 
@@ -320,6 +322,12 @@ namespace Generator_test
             graphics.DrawString("Diagnosta : ", font, Brushes.Black, new PointF(left, topMargin));
             graphics.DrawString(pojazd.diagnosta, fontP, Brushes.Black, new PointF(left + 100, topMargin));
             topMargin += fontHeight * 3;
+
+            font.Dispose();
+            fontC.Dispose();
+            fontP.Dispose();
+            rulePen.Dispose();
+            pen.Dispose();
         }
     }
 }

@@ -395,6 +395,7 @@ namespace Generator_test
             printDoc.DefaultPageSettings.Margins = xmarg;
             Form fppr = new fPrint(printDoc);
             fppr.ShowDialog();
+            fppr.Dispose();
         }
 
         /// <summary>
@@ -419,7 +420,8 @@ namespace Generator_test
             // Header
             g.DrawString("F.P.U.H ELVILIA Opóźnieniomierz OP-1", labelFont, Brushes.Black, new PointF(leftMargin, yPos - 80));
             g.DrawString(lbData.Text + " " + lbTime.Text, labelFont, Brushes.Black, new PointF(leftMargin, yPos - 80 + labelFont.GetHeight(g)));
-            g.DrawLine(new Pen(Color.Black, 2), e.MarginBounds.Left, e.MarginBounds.Top - 5, e.MarginBounds.Right, e.MarginBounds.Top - 5);
+            var rulePen = new Pen(Color.Black, 2);
+            g.DrawLine(rulePen, e.MarginBounds.Left, e.MarginBounds.Top - 5, e.MarginBounds.Right, e.MarginBounds.Top - 5);
 
             var borderPen = new Pen(Color.Gray, 1);
 
@@ -528,6 +530,12 @@ namespace Generator_test
             g.DrawRectangle(borderPen, r);
             r.Inflate(-5, -5);
             chart.Printing.PrintPaint(g, r);
+
+            labelFont.Dispose();
+            headerFont.Dispose();
+            sectionFont.Dispose();
+            rulePen.Dispose();
+            borderPen.Dispose();
         }
     }
 }
