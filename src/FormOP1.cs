@@ -516,7 +516,7 @@ namespace Generator_test
             g.DrawString(lbHamulec.Text, sectionFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
             yPos += 2 * yPosition;
             g.DrawString("Uwagi : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            
+            g.DrawString(pojazd.uwagi, sectionFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
             yPos += yPosition;
             g.DrawString("Diagnosta : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
             g.DrawString(pojazd.diagnosta, sectionFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
