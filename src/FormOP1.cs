@@ -261,6 +261,7 @@ namespace Generator_test
                 else
                 {
                     MessageBox.Show("Błędna ramka (E) !", "Błąd");
+                    progbar.Value = 0;
                     return;
                 }
 
