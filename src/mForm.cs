@@ -137,23 +137,22 @@ namespace Generator_test
 
             // The entry just stored, whether in slot 0 or appended, is always the last one. The
             // ListViewItem added below therefore gets this same index.
-            int dev_id = Devices.Count-1;
-            Devices[dev_id].SetVerSoft(elements[1]);
-            IPAddress result = IPAddress.Parse("0.0.0.0");
+            int dev_idx = Devices.Count-1;
+            Devices[dev_idx].SetVerSoft(elements[1]);
+            IPAddress result = IPAddress.Any;
             if (IPAddress.TryParse(elements[2], out IPAddress x))
             {
                 result = x;
             }
-            IPAddress testIPaddr = IPAddress.Parse("0.0.0.0");
-            if (result.Equals(testIPaddr))
+            if (result.Equals(IPAddress.Any))
             {
-                Devices[dev_id].SetIP(ConfigurationManager.AppSettings["DirectAddress"]);
+                Devices[dev_idx].SetIP(ConfigurationManager.AppSettings["DirectAddress"]);
             } else
-                Devices[dev_id].SetIP(elements[2]);
+                Devices[dev_idx].SetIP(elements[2]);
 
-            ListViewItem lvi = new ListViewItem(Devices[dev_id].dev_name);
-            lvi.SubItems.Add(Devices[dev_id].dev_versoft);
-            lvi.SubItems.Add(Devices[dev_id].dev_ip);
+            ListViewItem lvi = new ListViewItem(Devices[dev_idx].dev_name);
+            lvi.SubItems.Add(Devices[dev_idx].dev_versoft);
+            lvi.SubItems.Add(Devices[dev_idx].dev_ip);
             listViewDev.Items.Add(lvi);
         }
 
@@ -171,9 +170,9 @@ namespace Generator_test
         public static void ReceiveCallback(IAsyncResult ar)
         {
             UdpState s = (UdpState)ar.AsyncState;
-            UdpClient u = (UdpClient)s.u;
-            IPEndPoint e = (IPEndPoint)s.e;
-            mForm par = (mForm)s.dstForm;
+            UdpClient u = s.u;
+            IPEndPoint e = s.e;
+            mForm par = s.dstForm;
 
             try
             {
@@ -391,9 +390,9 @@ namespace Generator_test
                 catch (Exception err)
                 {
                     Win32Exception myErr = err as Win32Exception;
-                    // Error code 10065 gets a hint about the computer's WiFi link. Any other error
+                    // An unreachable host gets a hint about the computer's WiFi link. Any other error
                     // shows the full exception.
-                    if (myErr != null && myErr.ErrorCode == 10065)
+                    if (myErr != null && myErr.ErrorCode == (int)SocketError.HostUnreachable)
                     {
                         MessageBox.Show("Prawdopodobnie komputer nie jest połaczony z siecią WiFi urządzenia EGM-1. \nSprawdź połączenie WiFi komputera.", "Bład komunikacji !");
                     } else
@@ -433,8 +432,8 @@ namespace Generator_test
                 return;
             // The row index is used directly as the Devices index, which relies on both lists
             // being filled in the same order.
-            int dev_id = listViewDev.SelectedItems[0].Index;
-            switch (Devices[dev_id].dev_id)
+            int dev_idx = listViewDev.SelectedItems[0].Index;
+            switch (Devices[dev_idx].dev_id)
             {
                 case 10:                // OP-1
                     FormOP1 dataOP1 = new FormOP1(GetIPSelectDev());
