@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
-using Encoding = System.Text.Encoding;
 
 namespace Generator_test
 
@@ -45,7 +44,7 @@ namespace Generator_test
             {
                 // Scales a raw count so that 2048 counts equal 3 g: 2048 gives 29.43 m/s² and 1024
                 // gives 14.715 m/s².
-                return (((double)val * 3.0 * 9.81) / 2048.0);
+                return ((val * 3.0 * 9.81) / 2048.0);
             }
             public void AddVal(UInt16 ax0, UInt16 ay0, UInt16 ax, UInt16 ay, UInt16 fb, Boolean nver)
             {
@@ -121,14 +120,14 @@ namespace Generator_test
         //-------------------------------------------------------------------
         private void btReadData_Click(object sender, EventArgs e)
         {
-            var tcpie = new TcpClient();
+            var tcpClient = new TcpClient();
             try
             {
                 // Each stored test takes 13 device blocks: the header at adr and the samples in
                 // adr+1 to adr+12. mem_nb 3 gives adr 26 and sample blocks 27 to 38.
                 int adr = ((int)mem_nb.Value - 1) * 13;
-                tcpie.Connect(dev_ip, 20000);
-                NetworkStream ns = tcpie.GetStream();
+                tcpClient.Connect(dev_ip, 20000);
+                NetworkStream ns = tcpClient.GetStream();
                 // A Read that gets nothing for 2 s throws, which ends the whole read in the catch
                 // below.
                 ns.ReadTimeout = 2000;
@@ -212,7 +211,7 @@ namespace Generator_test
                         // Peak deceleration is stored in hundredths: bytes 0x02, 0x9A give 666,
                         // shown as 6.66 m/s².
                         lval = tabblok[0, 14] * 256 + tabblok[0, 15];
-                        double aux = (double)lval / 100.0;
+                        double aux = lval / 100.0;
                         lbAmax.Text = aux.ToString() + " m/s2";
                     }
                     else
@@ -311,7 +310,7 @@ namespace Generator_test
                     // progbar.Maximum of 13.
                     progbar.Value++;
                 }
-                tcpie.Close();
+                tcpClient.Close();
                 
                 progbar.Value = 0;
                 // Samples are 0.025 s apart, and the axis starts 1.5 s before zero.
@@ -332,7 +331,7 @@ namespace Generator_test
             }
             finally
             {
-                tcpie.Close();
+                tcpClient.Close();
             }
         }
 
@@ -409,15 +408,14 @@ namespace Generator_test
             // Define fonts using System.Drawing.Font
             System.Drawing.Font labelFont = new System.Drawing.Font("Arial", 12);
             System.Drawing.Font headerFont = new System.Drawing.Font("Arial", 16, FontStyle.Bold);
-            System.Drawing.Font sectionFont = new System.Drawing.Font("Arial", 12, FontStyle.Bold);
+            System.Drawing.Font valueFont = new System.Drawing.Font("Arial", 12, FontStyle.Bold);
 
             float leftMargin = e.MarginBounds.Left;
-            float rightMargin = e.MarginBounds.Right;
-            float yPosition;
+            float fontHeight;
             // The header lines are drawn at yPos - 80, i.e. 50 units above the top margin. That
             // places them inside the 1 in top margin and above the rule at Top - 5.
             float yPos = e.MarginBounds.Top + 30;
-            yPosition = headerFont.GetHeight(g);
+            fontHeight = headerFont.GetHeight(g);
             // Header
             g.DrawString("F.P.U.H ELVILIA Opóźnieniomierz OP-1", labelFont, Brushes.Black, new PointF(leftMargin, yPos - 80));
             g.DrawString(lbData.Text + " " + lbTime.Text, labelFont, Brushes.Black, new PointF(leftMargin, yPos - 80 + labelFont.GetHeight(g)));
@@ -427,26 +425,26 @@ namespace Generator_test
             var borderPen = new Pen(Color.Gray, 1);
 
             // Station data header
-            Rectangle shead = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos, e.MarginBounds.Right, (int)yPos + (int)yPosition + 8);
+            Rectangle shead = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos, e.MarginBounds.Right, (int)yPos + (int)fontHeight + 8);
             // Each green band is as tall as the header font plus 8.
             g.FillRectangle(Brushes.DarkGreen, shead);
 
             g.DrawString("DANE SKP/WARSZTATU", headerFont, Brushes.White, new PointF(leftMargin + 10, yPos + 4));
-            yPosition = labelFont.GetHeight(g);
-            yPos += 2 * yPosition;
+            fontHeight = labelFont.GetHeight(g);
+            yPos += 2 * fontHeight;
             g.DrawString("Nazwa : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(skp.name, sectionFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
-            yPos += yPosition;
+            g.DrawString(skp.name, valueFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
+            yPos += fontHeight;
             g.DrawString("Adres : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString("ul. " + skp.street + " " + skp.number, sectionFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
-            yPos += yPosition;
-            g.DrawString(skp.code + " " + skp.city, sectionFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
+            g.DrawString("ul. " + skp.street + " " + skp.number, valueFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
+            yPos += fontHeight;
+            g.DrawString(skp.code + " " + skp.city, valueFont, Brushes.Black, new PointF(leftMargin + 90, yPos));
 
-            yPos += 2 * yPosition;
+            yPos += 2 * fontHeight;
             shead = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos, e.MarginBounds.Right, (int)yPos + (int)headerFont.GetHeight(g) + 8);
             g.FillRectangle(Brushes.DarkGreen, shead);
             g.DrawString("DANE POJAZDU", headerFont, Brushes.White, new PointF(leftMargin + 10, yPos + 4));
-            yPos += 2 * yPosition;
+            yPos += 2 * fontHeight;
             g.DrawString("Rodzaj/kategoria pojazdu : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
             string aux;
             // Ids outside 0 to 28, including -1, print an empty category.
@@ -483,46 +481,46 @@ namespace Generator_test
                 case 28: aux = "N3: pojazd do przewozu ładunków o masie maks. pow. 12t"; break;
                 default: aux = ""; break;
             }
-            g.DrawString(aux, sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
-            yPos += yPosition;
+            g.DrawString(aux, valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            yPos += fontHeight;
             g.DrawString("Marka : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.marka, sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
-            yPos += yPosition;
+            g.DrawString(pojazd.marka, valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            yPos += fontHeight;
             g.DrawString("Model : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.model, sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
-            yPos += yPosition;
+            g.DrawString(pojazd.model, valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            yPos += fontHeight;
             g.DrawString("Data 1-szej rejestracji : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.datarej, sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
-            yPos += yPosition;
+            g.DrawString(pojazd.datarej, valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            yPos += fontHeight;
             g.DrawString("Rejestracja : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.rej, sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
-            yPos += yPosition;
+            g.DrawString(pojazd.rej, valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            yPos += fontHeight;
             g.DrawString("Przebieg : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.przebieg + " km", sectionFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
+            g.DrawString(pojazd.przebieg + " km", valueFont, Brushes.Black, new PointF(leftMargin + 200, yPos));
             
             
-            yPos += 2 * yPosition;
+            yPos += 2 * fontHeight;
             shead = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos, e.MarginBounds.Right, (int)yPos + (int)headerFont.GetHeight(g) + 8);
             g.FillRectangle(Brushes.DarkGreen, shead);
             g.DrawString("WYNIKI POMIARÓW", headerFont, Brushes.White, new PointF(leftMargin + 10, yPos + 4));
 
-            yPos += 2 * yPosition;
+            yPos += 2 * fontHeight;
             g.DrawString("Opóźnienie maksymalne a max : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(lbAmax.Text, sectionFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
-            yPos += yPosition;
+            g.DrawString(lbAmax.Text, valueFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
+            yPos += fontHeight;
             g.DrawString("Siła nacisku na pedał F : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(lbFmax.Text, sectionFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
-            yPos += yPosition;
+            g.DrawString(lbFmax.Text, valueFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
+            yPos += fontHeight;
             g.DrawString("Hamulec : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(lbHamulec.Text, sectionFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
-            yPos += 2 * yPosition;
+            g.DrawString(lbHamulec.Text, valueFont, Brushes.Black, new PointF(leftMargin + 340, yPos));
+            yPos += 2 * fontHeight;
             g.DrawString("Uwagi : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.uwagi, sectionFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
-            yPos += yPosition;
+            g.DrawString(pojazd.uwagi, valueFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
+            yPos += fontHeight;
             g.DrawString("Diagnosta : ", labelFont, Brushes.Black, new PointF(leftMargin, yPos));
-            g.DrawString(pojazd.diagnosta, sectionFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
+            g.DrawString(pojazd.diagnosta, valueFont, Brushes.Black, new PointF(leftMargin + 120, yPos));
 
-            yPos += 3f * yPosition;
+            yPos += 3f * fontHeight;
 
             // Draw chart
             Rectangle r = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos, e.MarginBounds.Right, (int)(yPos + 400));
@@ -534,7 +532,7 @@ namespace Generator_test
 
             labelFont.Dispose();
             headerFont.Dispose();
-            sectionFont.Dispose();
+            valueFont.Dispose();
             rulePen.Dispose();
             borderPen.Dispose();
         }
