@@ -53,26 +53,26 @@ namespace Generator_test
             string[] s;
             string[] it = new string[3];
 
-            TcpClient udpSocket = new TcpClient();
+            TcpClient tcpClient = new TcpClient();
             try
             {
-                udpSocket.Connect(dev_ip, 20000);
+                tcpClient.Connect(dev_ip, 20000);
 
-                NetworkStream tcpSocket = udpSocket.GetStream();
+                NetworkStream stream = tcpClient.GetStream();
 
                 // A reply slower than 2000 ms throws from Read and ends in the message box below.
-                tcpSocket.ReadTimeout = 2000; // 2 sek
+                stream.ReadTimeout = 2000; // 2 sek
 
                 // The request is "D" plus the memory slot, 0 to 9 by the control's range. Slot 3
                 // sends "D3".
                 Byte[] sendBytes = Encoding.ASCII.GetBytes("D" + mem_nb.Value.ToString());
 
-                tcpSocket.Write(sendBytes, 0, sendBytes.Length);
+                stream.Write(sendBytes, 0, sendBytes.Length);
 
                 Byte[] rdBytes = new Byte[100];               
 
                 // A single Read is taken as the whole reply; bytes that arrive later are not read.
-                int n = tcpSocket.Read(rdBytes, 0, 100);
+                int n = stream.Read(rdBytes, 0, 100);
 
                 // A reply that fills all 100 bytes makes this index throw, so the catch below
                 // reports it instead of the table.
@@ -85,7 +85,7 @@ namespace Generator_test
                 {
                     msg = Encoding.ASCII.GetString(rdBytes, 0, n);
 
-                    udpSocket.Close();
+                    tcpClient.Close();
 
                     label1.Text = msg;
 
@@ -107,7 +107,7 @@ namespace Generator_test
                     if (value_gl == 65535) it[2] = "--";
                     else
                     {
-                        v_gl = (double)value_gl / 10.0;
+                        v_gl = value_gl / 10.0;
                         if (v_gl > 100) v_gl = 100;
                         it[2] = v_gl.ToString();
                     }
@@ -118,7 +118,7 @@ namespace Generator_test
                     if (value_bl == 65535) it[2] = "--";
                     else
                     {
-                        v_bl = (double)value_bl / 10.0;
+                        v_bl = value_bl / 10.0;
                         if (v_bl > 100) v_bl = 100;
                         it[2] = v_bl.ToString();
                     }
@@ -129,7 +129,7 @@ namespace Generator_test
                     if (value_bp == 65535) it[2] = "--";
                     else
                     {
-                        v_bp = (double)value_bp / 10.0;
+                        v_bp = value_bp / 10.0;
                         if (v_bp > 100) v_bp = 100;
                         it[2] = v_bp.ToString();
                     }
@@ -138,7 +138,7 @@ namespace Generator_test
                 else
                 {
                     MessageBox.Show("Błąd odczytu danych ! Urządzenie zwróciło kod E.", "Błąd");
-                    udpSocket.Close();
+                    tcpClient.Close();
                 }
             }
             catch (Exception exx)
@@ -149,7 +149,7 @@ namespace Generator_test
             }
             finally
             {
-                udpSocket.Close();
+                tcpClient.Close();
             }
         }
 
@@ -199,60 +199,57 @@ namespace Generator_test
         void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics graphics = e.Graphics;
-            Font font = new Font("Arial", 12);
-            Font fontC = new Font("Arial", 16, FontStyle.Bold);
-            Font fontP = new Font("Arial", 12, FontStyle.Bold);
+            Font labelFont = new Font("Arial", 12);
+            Font headerFont = new Font("Arial", 16, FontStyle.Bold);
+            Font valueFont = new Font("Arial", 12, FontStyle.Bold);
             float fontHeight;
             float left = e.MarginBounds.Left;
-            float right = e.MarginBounds.Right;
             // The header lines start 80 above this point, 50 above MarginBounds.Top. The extra 30
             // keeps the first banner below the rule drawn at Top - 5.
-            float topMargin = e.MarginBounds.Top + 30;
+            float yPos = e.MarginBounds.Top + 30;
 
-            fontHeight = fontC.GetHeight(graphics);
+            fontHeight = headerFont.GetHeight(graphics);
 
             graphics.DrawString("F.P.U.H ELVILIA Miernik przepuszczalności szyb EGM",
-                                        font,
+                                        labelFont,
                                         Brushes.Black,
-                                        new PointF(left, topMargin - 80));
+                                        new PointF(left, yPos - 80));
 
             graphics.DrawString(System.DateTime.Now.ToString(),
-                                    font,
+                                    labelFont,
                                     Brushes.Black,
-                                    new PointF(left, topMargin - 80 + font.GetHeight(graphics)));
+                                    new PointF(left, yPos - 80 + labelFont.GetHeight(graphics)));
 
             Pen rulePen = new Pen(Color.Black, 2f);
             graphics.DrawLine(rulePen, e.MarginBounds.Left, e.MarginBounds.Top - 5,
                                 e.MarginBounds.Right, e.MarginBounds.Top - 5);
 
 
-            Pen pen = new Pen(Color.Gray, 1f);
-
-            Rectangle r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)topMargin,
-                                                e.MarginBounds.Right, (int)topMargin + (int)fontHeight + 8);
+            Rectangle r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos,
+                                                e.MarginBounds.Right, (int)yPos + (int)fontHeight + 8);
             graphics.FillRectangle(Brushes.DarkGreen, r1);
-            graphics.DrawString("DANE SKP/WARSZTATU", fontC, Brushes.White, new PointF(left + 10, topMargin + 4));
+            graphics.DrawString("DANE SKP/WARSZTATU", headerFont, Brushes.White, new PointF(left + 10, yPos + 4));
 
             // From here, rows advance by the 12 pt body font height, not the banner font height.
-            fontHeight = font.GetHeight(graphics);
-            topMargin += 2 * fontHeight;
+            fontHeight = labelFont.GetHeight(graphics);
+            yPos += 2 * fontHeight;
 
-            graphics.DrawString("Nazwa : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(skp.name, fontP, Brushes.Black, new PointF(left + 90, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Adres : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString("ul. " + skp.street + " " + skp.number, fontP, Brushes.Black, new PointF(left + 90, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString(skp.code + " " + skp.city, fontP, Brushes.Black, new PointF(left + 90, topMargin));
+            graphics.DrawString("Nazwa : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(skp.name, valueFont, Brushes.Black, new PointF(left + 90, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Adres : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString("ul. " + skp.street + " " + skp.number, valueFont, Brushes.Black, new PointF(left + 90, yPos));
+            yPos += fontHeight;
+            graphics.DrawString(skp.code + " " + skp.city, valueFont, Brushes.Black, new PointF(left + 90, yPos));
 
-            topMargin += 2 * fontHeight;
-            r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)topMargin,
-                                        e.MarginBounds.Right, (int)topMargin + (int)fontC.GetHeight(graphics) + 8);
+            yPos += 2 * fontHeight;
+            r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos,
+                                        e.MarginBounds.Right, (int)yPos + (int)headerFont.GetHeight(graphics) + 8);
             graphics.FillRectangle(Brushes.DarkGreen, r1);
-            graphics.DrawString("DANE POJAZDU", fontC, Brushes.White, new PointF(left + 10, topMargin + 4));
-            topMargin += 2 * fontHeight;
+            graphics.DrawString("DANE POJAZDU", headerFont, Brushes.White, new PointF(left + 10, yPos + 4));
+            yPos += 2 * fontHeight;
 
-            graphics.DrawString("Typ : ", font, Brushes.Black, new PointF(left, topMargin));
+            graphics.DrawString("Typ : ", labelFont, Brushes.Black, new PointF(left, yPos));
             string t;
             // Type ids 0 to 4 map to fixed labels. Any other id prints an empty type.
             switch (pojazd.id)
@@ -276,58 +273,57 @@ namespace Generator_test
                     t = "";
                     break;
             }
-            graphics.DrawString(t, fontP, Brushes.Black, new PointF(left + 200, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Marka : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.marka, fontP, Brushes.Black, new PointF(left + 200, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Model : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.model, fontP, Brushes.Black, new PointF(left + 200, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Data 1-szej rejestracji : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.datarej, fontP, Brushes.Black, new PointF(left + 200, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Rejestracja : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.rej, fontP, Brushes.Black, new PointF(left + 200, topMargin));
-            topMargin += fontHeight;
-            graphics.DrawString("Przebieg : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.przebieg + " km", fontP, Brushes.Black, new PointF(left + 200, topMargin));
+            graphics.DrawString(t, valueFont, Brushes.Black, new PointF(left + 200, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Marka : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.marka, valueFont, Brushes.Black, new PointF(left + 200, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Model : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.model, valueFont, Brushes.Black, new PointF(left + 200, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Data 1-szej rejestracji : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.datarej, valueFont, Brushes.Black, new PointF(left + 200, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Rejestracja : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.rej, valueFont, Brushes.Black, new PointF(left + 200, yPos));
+            yPos += fontHeight;
+            graphics.DrawString("Przebieg : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.przebieg + " km", valueFont, Brushes.Black, new PointF(left + 200, yPos));
 
-            topMargin += 2 * fontHeight;
-            r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)topMargin,
-                                        e.MarginBounds.Right, (int)topMargin + (int)fontC.GetHeight(graphics) + 8);
+            yPos += 2 * fontHeight;
+            r1 = Rectangle.FromLTRB(e.MarginBounds.Left, (int)yPos,
+                                        e.MarginBounds.Right, (int)yPos + (int)headerFont.GetHeight(graphics) + 8);
             graphics.FillRectangle(Brushes.DarkGreen, r1);
-            graphics.DrawString("WYNIKI POMIARÓW", fontC, Brushes.White, new PointF(left + 10, topMargin + 4));
+            graphics.DrawString("WYNIKI POMIARÓW", headerFont, Brushes.White, new PointF(left + 10, yPos + 4));
 
-            topMargin += 2 * fontHeight;
+            yPos += 2 * fontHeight;
 
-            graphics.DrawString("L.p.", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString("Szyba", font, Brushes.Black, new PointF(left + 40, topMargin));
-            graphics.DrawString("Pomiar [%]", font, Brushes.Black, new PointF(left + 240, topMargin));
-            topMargin += fontHeight + 5;
+            graphics.DrawString("L.p.", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString("Szyba", labelFont, Brushes.Black, new PointF(left + 40, yPos));
+            graphics.DrawString("Pomiar [%]", labelFont, Brushes.Black, new PointF(left + 240, yPos));
+            yPos += fontHeight + 5;
 
             foreach (ListViewItem it in listViewPom.Items)
             {
-                graphics.DrawString(it.SubItems[0].Text, font, Brushes.Black, new PointF(left, topMargin));
-                graphics.DrawString(it.SubItems[1].Text, font, Brushes.Black, new PointF(left + 40, topMargin));
-                graphics.DrawString(it.SubItems[2].Text, fontP, Brushes.Black, new PointF(left + 255, topMargin));
-                topMargin += fontHeight;
+                graphics.DrawString(it.SubItems[0].Text, labelFont, Brushes.Black, new PointF(left, yPos));
+                graphics.DrawString(it.SubItems[1].Text, labelFont, Brushes.Black, new PointF(left + 40, yPos));
+                graphics.DrawString(it.SubItems[2].Text, valueFont, Brushes.Black, new PointF(left + 255, yPos));
+                yPos += fontHeight;
             }
 
-            topMargin += 2 * fontHeight;
-            graphics.DrawString("Uwagi : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(tbUwagi.Text, fontP, Brushes.Black, new PointF(left + 100, topMargin));
+            yPos += 2 * fontHeight;
+            graphics.DrawString("Uwagi : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(tbUwagi.Text, valueFont, Brushes.Black, new PointF(left + 100, yPos));
             
-            topMargin += fontHeight*2;
-            graphics.DrawString("Diagnosta : ", font, Brushes.Black, new PointF(left, topMargin));
-            graphics.DrawString(pojazd.diagnosta, fontP, Brushes.Black, new PointF(left + 100, topMargin));
-            topMargin += fontHeight * 3;
+            yPos += fontHeight*2;
+            graphics.DrawString("Diagnosta : ", labelFont, Brushes.Black, new PointF(left, yPos));
+            graphics.DrawString(pojazd.diagnosta, valueFont, Brushes.Black, new PointF(left + 100, yPos));
+            yPos += fontHeight * 3;
 
-            font.Dispose();
-            fontC.Dispose();
-            fontP.Dispose();
+            labelFont.Dispose();
+            headerFont.Dispose();
+            valueFont.Dispose();
             rulePen.Dispose();
-            pen.Dispose();
         }
     }
 }
